@@ -1,0 +1,9 @@
+namespace GammaRayApi
+{
+    /// <summary>
+    /// Has no members, so it offers nothing to call.
+    /// </summary>
+    public class Undo
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using msclr.interop.details;
+using std;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque 8-byte native record, sized for interop only.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[NativeCppClass]
+internal struct MarshalContextImpl
+{
+    private long data;
+}
