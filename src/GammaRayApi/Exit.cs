@@ -1,6 +1,5 @@
 using System;
 
-using Accepted1;
 using DateTime = System.DateTime;
 
 namespace GammaRayApi

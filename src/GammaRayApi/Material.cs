@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Accepted1;
 using DateTime = System.DateTime;
 using static GammaRayApi.NativeMethods;
 

@@ -51,11 +51,11 @@ internal partial class Module1
     [SecurityCritical]
     public static unsafe extern void* EncodePointer(void* _Ptr);
  
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void du(void* p0);
  
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void du(void* p0, ulong p1);
  
@@ -63,7 +63,6 @@ internal partial class Module1
     /// _cexit runs the C runtime's exit handlers without ending the process.
     /// </summary>
     [DllImport("msvcrt.dll", EntryPoint = "_cexit", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void _cexit();
  
