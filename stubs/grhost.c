@@ -547,7 +547,7 @@ void GrMaterialGetNameFromAttribute(int attribute, char *name)
 }
 
 /* The stand-in has no texture or environment images: their names are empty. */
-void GrMaterialPropertiesSetBumpTextureName(char *name) { LOG("%s", name); }
+void GrMaterialPropertiesGetBumpTextureName(char *name) { LOG(""); *name = '\0'; }
 void GrEnvironmentEnumerate(int index, char *background, int size) { LOG("%d %d", index, size); *background = '\0'; }
 void GrEnvironmentPropertiesGetTextureName(char *name) { LOG(""); *name = '\0'; }
 

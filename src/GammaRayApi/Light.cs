@@ -530,8 +530,7 @@ namespace GammaRayApi
 
 
     /// <summary>
-    /// Codes 15 and 17 are skipped; ImageFormatTransparentGIF has no initialiser, so it is 0, the
-    /// same as TIFF32BitLZW.
+    /// Codes 15 and 17 are skipped.
     /// </summary>
     public class ImageFormat
     {
@@ -555,7 +554,7 @@ namespace GammaRayApi
         public static int PNG24Bit = 19;
         public static int PNG8Bit = 20;
         public static int GIF = 21;
-        public static int ImageFormatTransparentGIF;
+        public static int ImageFormatTransparentGIF = 22;
     }
 
 

@@ -20,10 +20,12 @@ namespace GammaRayApi
 		public static void SetEmissionQualityIndirect(int quality) { GrMaterialSetEmissionQualityIndirect(quality); }
 		public static void SetEmissionIndirectStopAt(int percent) { GrMaterialSetEmissionIndirectStopAt(percent); }
 
-		public static unsafe void GetNameFromAttribute(int attribute, string materialName)
+		public static unsafe void GetNameFromAttribute(int attribute, ref string materialName)
 		{
 			IntPtr bufferPtr = Marshal.StringToHGlobalAnsi(materialName);
             GrMaterialGetNameFromAttribute(attribute, (sbyte*)bufferPtr.ToPointer());
+			materialName = Marshal.PtrToStringAnsi(bufferPtr);
+			Marshal.FreeHGlobal(bufferPtr);
 		}
 
 		/// <summary>
@@ -109,7 +111,13 @@ namespace GammaRayApi
             public static unsafe void GetReceiveShadow(bool* yes) { GrMaterialPropertiesGetReceiveShadow(yes); }
 			public static void SetOnlyShadow(bool yes) { GrMaterialPropertiesSetOnlyShadow(yes); }
             public static unsafe void GetOnlyShadow(bool* yes) { GrMaterialPropertiesGetOnlyShadow(yes); }
-            public static unsafe void GetBumpTextureName(string bumpTextureName) { GrMaterialPropertiesSetBumpTextureName((sbyte *) Marshal.StringToHGlobalAnsi(bumpTextureName).ToPointer()); }
+            public static unsafe void GetBumpTextureName(ref string bumpTextureName)
+            {
+                IntPtr bufferPtr = Marshal.StringToHGlobalAnsi(bumpTextureName);
+                GrMaterialPropertiesGetBumpTextureName((sbyte*)bufferPtr.ToPointer());
+                bumpTextureName = Marshal.PtrToStringAnsi(bufferPtr);
+                Marshal.FreeHGlobal(bufferPtr);
+            }
 		}
 	}
 }

@@ -380,7 +380,7 @@ namespace GammaRayApi
         [DllImport(Library)]
         internal static extern void GrMaterialPropertiesGetOnlyShadow(bool* yes);
         [DllImport(Library)]
-        internal static extern void GrMaterialPropertiesSetBumpTextureName(sbyte* bumpTextureName);
+        internal static extern void GrMaterialPropertiesGetBumpTextureName(sbyte* bumpTextureName);
         [DllImport(Library)]
         internal static extern void GrPanoramaPropertiesSetSizeOutsideTo320x240();
         [DllImport(Library)]

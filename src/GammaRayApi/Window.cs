@@ -95,9 +95,11 @@ namespace GammaRayApi
         // WINDOW_GET_ACTIVE: ocitava se identifikator aktivnog prozora
         public unsafe static void GetActive(int *windowHandle)
         {
-            // The caller's int slot is reinterpreted as an HWND__ pointer slot, so the native side
-            // writes a handle-sized value into it; it must point to writable memory.
-            Module1.GrWindowGetActive((HWND__**)windowHandle);
+            // The host writes a handle-sized value; the caller gets it as an int, as Add widens it
+            // the other way.
+            HWND__* handle;
+            Module1.GrWindowGetActive(&handle);
+            *windowHandle = (int)(long)handle;
         }
 
         // WINDOW_PICK_COORDINATE: izracunava se koordinate tacke

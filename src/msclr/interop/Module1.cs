@@ -674,7 +674,7 @@ namespace GammaRayApi
 {
     public class Environment
     {
-        public static unsafe void Enumerate(int idex, string background, int size)
+        public static unsafe void Enumerate(int idex, ref string background, int size)
         {
             // Marshal.StringToHGlobalAnsi copies background into unmanaged memory as ANSI text. A
             // null string gives a null pointer.
@@ -683,6 +683,8 @@ namespace GammaRayApi
                 StringToHGlobalAnsi(background).ToPointer();
 
             Module1.GrEnvironmentEnumerate(idex, mstr, size);
+            background = System.Runtime.InteropServices.Marshal.PtrToStringAnsi((IntPtr)mstr);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)mstr);
         }
 
         public class Properties
@@ -724,11 +726,14 @@ namespace GammaRayApi
                 Module1.GrEnvironmentPropertiesGetColor(red, green, blue);
             }
 
-            public static unsafe void GetTextureName(string textureName)
+            public static unsafe void GetTextureName(ref string textureName)
             {
-                Module1.GrEnvironmentPropertiesGetTextureName
-                    ((sbyte*)System.Runtime.InteropServices.Marshal.
-                    StringToHGlobalAnsi(textureName).ToPointer());
+                sbyte* mstr = (sbyte*)System.Runtime.InteropServices.Marshal.
+                    StringToHGlobalAnsi(textureName).ToPointer();
+
+                Module1.GrEnvironmentPropertiesGetTextureName(mstr);
+                textureName = System.Runtime.InteropServices.Marshal.PtrToStringAnsi((IntPtr)mstr);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)mstr);
             }
         }
     }
