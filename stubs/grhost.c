@@ -415,16 +415,16 @@ static int facets[MAX_ATTRIBUTES];
 static double box[6]; /* minimum x, y, z, then maximum x, y, z */
 static bool lights_active;
 
-void GrProjectNew(void)
+static void empty_project(void)
 {
-    LOG("");
     definitions = materials = lights = vertices = 0;
     memset(facets, 0, sizeof facets);
     memset(box, 0, sizeof box);
     lights_active = false;
 }
 
-void GrProjectClose(void) { GrProjectNew(); }
+void GrProjectNew(void) { LOG(""); empty_project(); }
+void GrProjectClose(void) { LOG(""); empty_project(); }
 int GrProjectGetObjectsListNum(void) { LOG(""); return definitions; }
 
 void GrProjectGetObjectsList(int *objects)
