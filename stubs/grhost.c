@@ -365,20 +365,23 @@ PAIR3(GrCameraProperties, Reference)
 static bool running;
 static double session;
 
-int GrInitializeWindowSize(int windowsize, double id, bool restart)
+static int start_session(double id)
 {
-    LOG("%d %g %d", windowsize, id, restart);
     running = true;
     session = id;
     return 1;
 }
 
+int GrInitializeWindowSize(int windowsize, double id, bool restart)
+{
+    LOG("%d %g %d", windowsize, id, restart);
+    return start_session(id);
+}
+
 int GrInitializeWindowHidden(double id, bool restart)
 {
     LOG("%g %d", id, restart);
-    running = true;
-    session = id;
-    return 1;
+    return start_session(id);
 }
 
 bool GrInitializeConnectToGammaRay(double id) { LOG("%g", id); return running && id == session; }
