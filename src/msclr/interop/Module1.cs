@@ -676,11 +676,11 @@ namespace GammaRayApi
     {
         public static unsafe void Enumerate(int idex, ref string background, int size)
         {
-            // Marshal.StringToHGlobalAnsi copies background into unmanaged memory as ANSI text. A
-            // null string gives a null pointer.
+            // Marshal.StringToHGlobalAnsi copies background into unmanaged memory as ANSI text,
+            // padded to size characters so that the buffer holds the size the host is told.
             sbyte* mstr = 
                 (sbyte*)System.Runtime.InteropServices.Marshal.
-                StringToHGlobalAnsi(background).ToPointer();
+                StringToHGlobalAnsi(background.PadRight(size)).ToPointer();
 
             Module1.GrEnvironmentEnumerate(idex, mstr, size);
             background = System.Runtime.InteropServices.Marshal.PtrToStringAnsi((IntPtr)mstr);
