@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using c;
+using CrtImplementationDetails;
 
 /// <summary>
 /// The rest of the module's start-up state. It serves a C++ runtime that this library does not
@@ -11,18 +11,18 @@ internal partial class Module1 : GammaRayApi.NativeMethods
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
     internal static uint __scrt_native_dllmain_reason;
     internal static bool am;
-    internal static bool ao;
-    internal static int ap;
-    internal static bool ar;
-    internal static bool av;
-    internal unsafe static delegate*<void>* bh;
-    internal static ulong bi;
-    internal unsafe static delegate*<void>* bl;
+    internal static bool defaultDomainInitialized;
+    internal static int loadCount;
+    internal static bool nativeRuntimeStarted;
+    internal static bool nativeInitialized;
+    internal unsafe static delegate*<void>* __onexitbegin_m;
+    internal static ulong __exit_list_size;
+    internal unsafe static delegate*<void>* __onexitend_m;
 
     /// <summary>
     /// True in the default app domain, the only one this runtime has.
     /// </summary>
-    internal static bool cb()
+    internal static bool IsDefaultDomain()
     {
         return AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
@@ -30,47 +30,47 @@ internal partial class Module1 : GammaRayApi.NativeMethods
     /// <summary>
     /// True when native code has to be started first; this library has none.
     /// </summary>
-    internal static bool cc()
+    internal static bool NativeStartupNeeded()
     {
         return false;
     }
 
-    internal static void cf()
+    internal static void SetDefaultDomainInitialized()
     {
-        ao = true;
+        defaultDomainInitialized = true;
     }
 
-    internal static unsafe void ct(LanguageSupport* b)
+    internal static unsafe void InitializeModule(LanguageSupport* b)
     {
-        if (cd())
+        if (IsInitializationNeeded())
         {
-            co(b);
+            InitializeDefaultAppDomain(b);
         }
 
-        cs(b);
+        InitializeUninitializer(b);
     }
 
-    internal static void cw()
+    internal static void FinalAppDomainCleanup()
     {
-        dq();
+        ReleaseSharedObject();
     }
 
-    internal static unsafe void di(object value)
+    internal static unsafe void AllocateSharedObjectHandle(object value)
     {
-        bj = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+        sharedObjectHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static unsafe object dj()
+    internal static unsafe object GetSharedObject()
     {
-        return bj == null ? null : GCHandle.FromIntPtr(new IntPtr(bj)).Target;
+        return sharedObjectHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(sharedObjectHandle)).Target;
     }
 
-    internal static unsafe void dk()
+    internal static unsafe void FreeSharedObject()
     {
-        if (bj != null)
+        if (sharedObjectHandle != null)
         {
-            GCHandle.FromIntPtr(new IntPtr(bj)).Free();
-            bj = null;
+            GCHandle.FromIntPtr(new IntPtr(sharedObjectHandle)).Free();
+            sharedObjectHandle = null;
         }
     }
 

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Threading;
 using System.Diagnostics;
-using c;
+using CrtImplementationDetails;
  
 internal partial class Module1
 {
@@ -17,7 +17,7 @@ internal partial class Module1
     /// hold pointers to it.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int ah;
+    internal static int unloadStarted;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static Progress aj;
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -33,9 +33,9 @@ internal partial class Module1
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal unsafe static delegate*<void>* __onexitend_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal unsafe static void* bj;
+    internal unsafe static void* sharedObjectHandle;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int bk;
+    internal static int sharedObjectUses;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static ulong __exit_list_size_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -53,11 +53,11 @@ internal partial class Module1
  
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void du(void* p0);
+    internal static extern unsafe void Delete(void* p0);
  
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void du(void* p0, ulong p1);
+    internal static extern unsafe void Delete(void* p0, ulong p1);
  
     /// <summary>
     /// _cexit runs the C runtime's exit handlers without ending the process.
@@ -68,28 +68,28 @@ internal partial class Module1
  
     #region Methods
  
-    internal static unsafe void br(msclr.interop.details.g* b)
+    internal static unsafe void DeleteNativeBuffer(msclr.interop.details.NativeBuffer* b)
     {
-        // The first eight bytes at b hold a native pointer, and du releases what it points to.
-        du((void*)(*(long*)b));
+        // The first eight bytes at b hold a native pointer, and Delete releases what it points to.
+        Delete((void*)(*(long*)b));
     }
  
-    internal static void bt(Exception innerException, Exception nestedException)
+    internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
         throw new ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
  
-    internal static void bu(string errorMessage)
+    internal static void ThrowModuleLoadException(string errorMessage)
     {
         throw new ModuleLoadException(errorMessage);
     }
  
-    internal static void bu(string errorMessage, Exception innerException)
+    internal static void ThrowModuleLoadException(string errorMessage, Exception innerException)
     {
         throw new ModuleLoadException(errorMessage, innerException);
     }
  
-    internal static void bv(EventHandler handler)
+    internal static void RegisterModuleUninitializer(EventHandler handler)
     {
         ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
@@ -115,7 +115,7 @@ internal partial class Module1
     }
  
     [SecuritySafeCritical]
-    internal static unsafe int ca(void* cookie)
+    internal static unsafe int DoNothing(void* cookie)
     {
         // GC.KeepAlive keeps the cookie path from being optimized away. The result is always 0.
         GC.KeepAlive(((object)int.MaxValue));
@@ -124,14 +124,14 @@ internal partial class Module1
  
     [SecuritySafeCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cd()
+    internal static bool IsInitializationNeeded()
     {
         int result;
 
-        // Initialization is still needed if the first check succeeds while ao is unset. It is also
-        // needed if the second check succeeds while av is unset and native startup has not begun.
-        // Otherwise the module is treated as already set up.
-        if ((cb() && !(ao)) || ((cc() && (!(av) && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)))))
+        // Initialization is still needed if the first check succeeds while defaultDomainInitialized
+        // is unset. It is also needed if the second check succeeds while nativeInitialized is unset
+        // and native startup has not begun. Otherwise the module is treated as already set up.
+        if ((IsDefaultDomain() && !(defaultDomainInitialized)) || ((NativeStartupNeeded() && (!(nativeInitialized) && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)))))
         {
             result = 1;
         }
@@ -154,9 +154,9 @@ internal partial class Module1
         aq = 0;
     }
  
-    internal static void ch()
+    internal static void ResetUnloadStarted()
     {
-        ah = 0;
+        unloadStarted = 0;
     }
  
     internal static void ci()
@@ -185,68 +185,70 @@ internal partial class Module1
     }
  
     [SecuritySafeCritical]
-    internal static unsafe void co(LanguageSupport* b)
+    internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* b)
     {
-        // The message is set first, so a failure inside cf is reported with this text.
-        dd(((o*)b), 
+        // The message is set first, so a failure inside SetDefaultDomainInitialized is reported
+        // with this text.
+        WriteStringRoot(((StringRoot*)b), 
             "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        cf();
+        SetDefaultDomainInitialized();
     }
  
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void cs(LanguageSupport* b)
+    internal static unsafe void InitializeUninitializer(LanguageSupport* b)
     {
         // The message is set before registration, so a failure while adding the handler reports
         // this stage.
-        dd(((o*)b), "The C++ module failed to load during registration for the unload events.\n");
-        bv(new EventHandler(cx));
+        WriteStringRoot(((StringRoot*)b), "The C++ module failed to load during registration for the unload events.\n");
+        RegisterModuleUninitializer(new EventHandler(DomainUnload));
     }
 
     [SecurityCritical]
-    internal static void cu()
+    internal static void RunAppDomainExitCallbacks()
     {
         _app_exit_callback();
     }
  
     [SecurityCritical]
-    internal static unsafe int cv(void* cookie)
+    internal static unsafe int UninitializeDefaultDomain(void* cookie)
     {
         _exit_callback();
-        // The exit callbacks run first, so ao is cleared only after those handlers have finished.
-        ao = false;
+        // The exit callbacks run first, so defaultDomainInitialized is cleared only after those
+        // handlers have finished.
+        defaultDomainInitialized = false;
 
-        // The C runtime is torn down only if ar was set, and its startup state is then reset so a
-        // later load starts from uninitialized.
-        if (ar)
+        // The C runtime is torn down only if nativeRuntimeStarted was set, and its startup state is
+        // then reset so a later load starts from uninitialized.
+        if (nativeRuntimeStarted)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-            ar = false;
+            nativeRuntimeStarted = false;
         }
 
-        av = false;
+        nativeInitialized = false;
         return 0;
     }
  
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [PrePrepareMethod]
     [SecurityCritical]
-    internal static void cx(object A_0, EventArgs A_1)
+    internal static void DomainUnload(object source, EventArgs arguments)
     {
-        // The handler does its work only when aq is nonzero. The exchange on ah lets just the
-        // first caller through, so repeated unload events cannot decrement ap twice.
-        if (aq != 0 && Interlocked.Exchange(ref ah, 1) == 0)
+        // The handler does its work only when aq is nonzero. The exchange on unloadStarted lets
+        // just the first caller through, so repeated unload events cannot decrement loadCount
+        // twice.
+        if (aq != 0 && Interlocked.Exchange(ref unloadStarted, 1) == 0)
         {
             bool lastReference;
-            // The final app-domain cleanup, cw, runs only for the caller that takes ap down to
-            // zero.
-            lastReference = (Interlocked.Decrement(ref ap) == 0) ? true : false;
-            cu();
+            // FinalAppDomainCleanup runs only for the caller that takes loadCount down to zero.
+            lastReference = (Interlocked.Decrement(ref loadCount) == 0) ? true : false;
+            RunAppDomainExitCallbacks();
 
             if (lastReference)
             {
-                cw();
+                FinalAppDomainCleanup();
             }
         }
     }
@@ -254,56 +256,57 @@ internal partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void cy(LanguageSupport* b, Exception innerException)
+    internal static unsafe void CleanUpAfterLoadFailure(LanguageSupport* b, Exception innerException)
     {
-        // This undoes the count taken in db after a load failure. Any exception raised here is
-        // wrapped together with the original one, so neither is lost.
+        // This undoes the count taken in InitializeLanguageSupport after a load failure. Any
+        // exception raised here is wrapped together with the original one, so neither is lost.
         try
         {
             bool lastReference;
-            lastReference = (Interlocked.Decrement(ref ap) == 0) ? true : false;
-            cu();
+            lastReference = (Interlocked.Decrement(ref loadCount) == 0) ? true : false;
+            RunAppDomainExitCallbacks();
 
             if (lastReference)
             {
-                cw();
+                FinalAppDomainCleanup();
             }
         }
         catch (Exception nestedException)
         {
-            bt(innerException, nestedException);
+            ThrowNestedModuleLoadException(innerException, nestedException);
         }
         catch
         {
-            bt(innerException, null);
+            ThrowNestedModuleLoadException(innerException, null);
         }
     }
  
     [SecurityCritical]
-    internal static unsafe LanguageSupport* cz(LanguageSupport* b)
+    internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* b)
     {
         // Gives b a fresh empty GCHandle and returns the same pointer, so calls can be chained.
-        df(((o*)b));
+        AllocateStringRoot(((StringRoot*)b));
         return b;
     }
  
     [SecurityCritical]
-    internal static unsafe void da(LanguageSupport* b)
+    internal static unsafe void DestroyLanguageSupport(LanguageSupport* b)
     {
-        de(((o*)b));
+        FreeStringRoot(((StringRoot*)b));
     }
  
     [SecurityCritical]
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static unsafe void db(LanguageSupport* b)
+    internal static unsafe void InitializeLanguageSupport(LanguageSupport* b)
     {
-        // Tells the catch blocks whether ap was raised and so whether cy must take it back down.
+        // Tells the catch blocks whether loadCount was raised and so whether
+        // CleanUpAfterLoadFailure must take it back down.
         bool countIncremented = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            dd(((o*)b), "The C++ module failed to load.\n");
+            WriteStringRoot(((StringRoot*)b), "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             // The empty try with a finally makes the increment and the flag assignment run as one
             // constrained unit. An asynchronous abort cannot land between them.
@@ -312,43 +315,43 @@ internal partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref ap);
+                Interlocked.Increment(ref loadCount);
                 countIncremented = true;
             }
 
-            // Any exception from ct falls into the handlers below, which rethrow it as a
-            // ModuleLoadException carrying the stored message.
-            ct(b);
+            // Any exception from InitializeModule falls into the handlers below, which rethrow it
+            // as a ModuleLoadException carrying the stored message.
+            InitializeModule(b);
         }
         catch (Exception loadException)
         {
             // The count is undone only if it was actually raised. Decrementing without a matching
-            // increment would skew ap.
+            // increment would skew loadCount.
             if (countIncremented)
             {
-                cy(b, loadException);
+                CleanUpAfterLoadFailure(b, loadException);
             }
 
-            // dc returns the message most recently stored by dd, so the thrown text names the
-            // stage that was running when the failure happened.
-            bu(dc(((o*)b)), loadException);
+            // ReadStringRoot returns the message most recently stored by WriteStringRoot, so the
+            // thrown text names the stage that was running when the failure happened.
+            ThrowModuleLoadException(ReadStringRoot(((StringRoot*)b)), loadException);
         }
         catch
         {
             if (countIncremented)
             {
-                cy(b, null);
+                CleanUpAfterLoadFailure(b, null);
             }
 
-            bu(dc(((o*)b)), (Exception)null);
+            ThrowModuleLoadException(ReadStringRoot(((StringRoot*)b)), (Exception)null);
         }
     }
  
     [SecuritySafeCritical]
-    internal static unsafe string dc(o* b)
+    internal static unsafe string ReadStringRoot(StringRoot* b)
     {
-        // The first eight bytes at b hold a GCHandle as an integer. dc, dd and de all read that
-        // slot the same way.
+        // The first eight bytes at b hold a GCHandle as an integer. ReadStringRoot, WriteStringRoot
+        // and FreeStringRoot all read that slot the same way.
         IntPtr handlePtr = new IntPtr(*(long*)b);
 
         GCHandle handle = (GCHandle)handlePtr;
@@ -357,7 +360,7 @@ internal partial class Module1
  
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe o* dd(o* b, string t)
+    internal static unsafe StringRoot* WriteStringRoot(StringRoot* b, string t)
     {
         IntPtr handlePtr = new IntPtr(*(long*)b);
 
@@ -370,7 +373,7 @@ internal partial class Module1
  
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void de(o* b)
+    internal static unsafe void FreeStringRoot(StringRoot* b)
     {
         IntPtr handlePtr = new IntPtr(*(long*)b);
 
@@ -383,10 +386,10 @@ internal partial class Module1
  
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe o* df(o* b)
+    internal static unsafe StringRoot* AllocateStringRoot(StringRoot* b)
     {
-        // Allocates a normal handle with no target. dd fills it in later, and de is what releases
-        // it.
+        // Allocates a normal handle with no target. WriteStringRoot fills it in later, and
+        // FreeStringRoot is what releases it.
         IntPtr handlePtr = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 
         *(long*)b = handlePtr.ToInt64();
@@ -395,13 +398,13 @@ internal partial class Module1
  
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe ValueType dg()
+    internal static unsafe ValueType GetSharedObjectHandle()
     {
-        // A null bj means no handle is stored, and the result is then null rather than a boxed
-        // handle.
-        if (bj != null)
+        // A null sharedObjectHandle means no handle is stored, and the result is then null rather
+        // than a boxed handle.
+        if (sharedObjectHandle != null)
         {
-            IntPtr handlePtr = new IntPtr(bj);
+            IntPtr handlePtr = new IntPtr(sharedObjectHandle);
 
             return (ValueType)GCHandle.FromIntPtr(handlePtr);
         }
@@ -411,20 +414,20 @@ internal partial class Module1
  
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void dh(object value)
+    internal static unsafe void SetSharedObject(object value)
     {
-        bj = null;
-        di(value);
+        sharedObjectHandle = null;
+        AllocateSharedObjectHandle(value);
     }
  
     [DebuggerStepThrough]
     [SecurityCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dl()
+    internal static bool HasSharedObject()
     {
         int result;
 
-        if (dj() == null)
+        if (GetSharedObject() == null)
         {
             result = 0;
         }
@@ -438,47 +441,49 @@ internal partial class Module1
  
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void dm()
+    internal static void AddSharedObjectUse()
     {
-        // The first call creates the object through dh and starts the count at zero. Every call
-        // then adds one, so matching dn calls must follow.
-        if (!((dl())))
+        // The first call creates the object through SetSharedObject and starts the count at zero.
+        // Every call then adds one, so matching RemoveSharedObjectUse calls must follow.
+        if (!((HasSharedObject())))
         {
-            dh(new object());
-            bk = 0;
+            SetSharedObject(new object());
+            sharedObjectUses = 0;
         }
 
-        bk = (bk + 1);
+        sharedObjectUses = (sharedObjectUses + 1);
     }
  
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void dn()
+    internal static void RemoveSharedObjectUse()
     {
-        // Each call undoes one dm. dk runs only when the count returns to exactly zero.
-        bk = (bk + -1);
+        // Each call undoes one AddSharedObjectUse. FreeSharedObject runs only when the count
+        // returns to exactly zero.
+        sharedObjectUses = (sharedObjectUses + -1);
 
-        if (bk == 0)
+        if (sharedObjectUses == 0)
         {
-            dk();
+            FreeSharedObject();
         }
     }
  
     [SecurityCritical]
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dp()
+    internal static bool AddSharedObjectUseAndCheck()
     {
-        // dl is checked after dm, so callers learn whether the object from dm is actually present.
-        dm();
-        return dl();
+        // HasSharedObject is checked after AddSharedObjectUse, so callers learn whether the object
+        // from AddSharedObjectUse is actually present.
+        AddSharedObjectUse();
+        return HasSharedObject();
     }
  
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void dq()
+    internal static void ReleaseSharedObject()
     {
-        dn();
+        RemoveSharedObjectUse();
     }
  
     [SecurityCritical]
@@ -488,18 +493,18 @@ internal partial class Module1
         bool expected = true;
         int result = 0;
 
-        // The exit table is set up only when dp reports that the object is present. Otherwise
-        // result stays 0.
-        if (dp() == expected)
+        // The exit table is set up only when AddSharedObjectUseAndCheck reports that the object is
+        // present. Otherwise result stays 0.
+        if (AddSharedObjectUseAndCheck() == expected)
         {
             // 256 bytes hold 32 eight-byte function pointers, which is why the size recorded below
             // is 32.
             IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
             // The start pointer is kept encoded by EncodePointer. The begin and end pointers start
             // out equal, meaning the list is empty.
-            bh = (delegate*<void>*)EncodePointer(buffer.ToPointer());
-            bl = bh;
-            bi = 32ul;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(buffer.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32ul;
             result = 1;
         }
 
@@ -512,8 +517,9 @@ internal partial class Module1
     {
         bool expected = true;
 
-        // If dp is false, no buffer is allocated, yet this method still returns 1.
-        if (dp() == expected)
+        // If AddSharedObjectUseAndCheck is false, no buffer is allocated, yet this method still
+        // returns 1.
+        if (AddSharedObjectUseAndCheck() == expected)
         {
             // 256 bytes hold 32 eight-byte entries, which matches __exit_list_size_app_domain.
             IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
@@ -526,19 +532,20 @@ internal partial class Module1
     }
  
     [DebuggerStepThrough]
-    internal static ModuleHandle dr()
+    internal static ModuleHandle GetThisModuleHandle()
     {
-        // The handle of the module that contains ThisModule; ds resolves method tokens against it.
+        // The handle of the module that contains ThisModule; ResolveMethod resolves method tokens
+        // against it.
         return typeof(ThisModule).Module.ModuleHandle;
     }
  
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe delegate*<void*> ds(delegate*<void*> methodToken)
+    internal static unsafe delegate*<void*> ResolveMethod(delegate*<void*> methodToken)
     {
         // The pointer value is read as a metadata token for a method in this module. That token is
         // resolved to a method handle and turned into a callable native address.
-        return (delegate*<void*>)dr().ResolveMethodHandle((int)(nint)methodToken).GetFunctionPointer().ToPointer();
+        return (delegate*<void*>)GetThisModuleHandle().ResolveMethodHandle((int)(nint)methodToken).GetFunctionPointer().ToPointer();
     }
  
     #endregion
@@ -562,7 +569,7 @@ namespace msclr.interop
 
         public marshal_context() { }
 
-        private void dw()
+        private void DisposeCleanUpList()
         {
             System.Collections.Generic.LinkedList<System.Object>.Enumerator enumerator;
             System.IDisposable disposable;
@@ -589,7 +596,7 @@ namespace msclr.interop
             {
                 // Owned items are released only when disposing. On the finalizer path, other
                 // managed objects may already be gone.
-                dw();
+                DisposeCleanUpList();
             }
         }
 
@@ -608,18 +615,18 @@ namespace msclr.interop
 
 namespace msclr.interop
 {
-    internal class d : context_node_base, IDisposable
+    internal class char_pointer_context_node : context_node_base, IDisposable
     {
         private unsafe sbyte* m_marshaled;
 
-        private unsafe void dx()
+        private unsafe void DestroyMarshaled()
         {
-            Module1.du(m_marshaled);
+            Module1.Delete(m_marshaled);
         }
 
-        private unsafe void dy()
+        private unsafe void FinalizeMarshaled()
         {
-            Module1.du(m_marshaled);
+            Module1.Delete(m_marshaled);
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -627,11 +634,11 @@ namespace msclr.interop
         {
             if (disposing)
             {
-                Module1.du(m_marshaled);
+                Module1.Delete(m_marshaled);
             }
             else
             {
-                dy();
+                FinalizeMarshaled();
             }
         }
 

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using c;
+using CrtImplementationDetails;
 using std;
 
 namespace msclr.interop.details

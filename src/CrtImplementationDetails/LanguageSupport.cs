@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using std;
 
-namespace c
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Opaque 8-byte native record, sized for interop only.

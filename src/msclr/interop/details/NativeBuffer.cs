@@ -8,7 +8,7 @@ namespace msclr.interop.details
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct g
+    internal struct NativeBuffer
     {
         private long data;
     }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct o
+internal struct StringRoot
 {
     private long data;
 }

@@ -5,7 +5,7 @@ using System.Runtime.ConstrainedExecution;
 using System.Security;
 using System.Threading;
 
-namespace c
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Holds handlers in a stack, so on unload they run last-registered first.
