@@ -78,8 +78,7 @@ namespace CrtImplementationDetails
                 }
                 finally
                 {
-                    IEnumerator toDispose = enumerator;
-                    IDisposable disposable = toDispose as IDisposable;
+                    IDisposable disposable = enumerator as IDisposable;
                     if (disposable != null)
                     {
                         disposable.Dispose();

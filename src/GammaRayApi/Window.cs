@@ -71,25 +71,25 @@ namespace GammaRayApi
         {
             // The int handle is widened to long for the native call; a handle that does not fit in
             // int cannot be passed through this overload.
-            Module1.GrWindowAdd((long)windowHandle);
+            Module1.GrWindowAdd(windowHandle);
         }
 
         // WINDOW_REMOVE: brise prozor
         public unsafe static void Remove(int windowHandle)
         {
-            Module1.GrWindowRemove((long)windowHandle);
+            Module1.GrWindowRemove(windowHandle);
         }
 
         // WINDOW_UPDATE: dopunjuje prozor
         public unsafe static void Update(int windowHandle)
         {
-            Module1.GrWindowUpdate((long)windowHandle);
+            Module1.GrWindowUpdate(windowHandle);
         }
 
         // WINDOW_SET_ACTIVE: aktivira se izabrani prozor
         public unsafe static void SetActive(int windowHandle)
         {
-            Module1.GrWindowSetActive((long)windowHandle);
+            Module1.GrWindowSetActive(windowHandle);
         }
 
         // WINDOW_GET_ACTIVE: ocitava se identifikator aktivnog prozora
@@ -99,7 +99,7 @@ namespace GammaRayApi
             // the other way.
             HWND__* handle;
             Module1.GrWindowGetActive(&handle);
-            *windowHandle = (int)(long)handle;
+            *windowHandle = (int)handle;
         }
 
         // WINDOW_PICK_COORDINATE: izracunava se koordinate tacke

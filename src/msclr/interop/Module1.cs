@@ -97,28 +97,17 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool __scrt_is_safe_for_managed_code()
     {
-        int result;
-
         // Reason values 0 and 1 are the DllMain process detach and attach codes. Managed code
         // counts as usable only once the reason is 2 or higher, that is, outside process attach
         // and detach.
-        if (__scrt_native_dllmain_reason <= 1u)
-        {
-            result = 0;
-        }
-        else
-        {
-            result = 1;
-        }
-
-        return result != 0;
+        return __scrt_native_dllmain_reason > 1u;
     }
  
     [SecuritySafeCritical]
     internal static unsafe int DoNothing(void* cookie)
     {
         // GC.KeepAlive keeps the cookie path from being optimized away. The result is always 0.
-        GC.KeepAlive(((object)int.MaxValue));
+        GC.KeepAlive(int.MaxValue);
         return 0;
     }
  
@@ -126,21 +115,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInitializationNeeded()
     {
-        int result;
-
         // Initialization is still needed if the first check succeeds while defaultDomainInitialized
         // is unset. It is also needed if the second check succeeds while nativeInitialized is unset
         // and native startup has not begun. Otherwise the module is treated as already set up.
-        if ((IsDefaultDomain() && !(defaultDomainInitialized)) || ((NativeStartupNeeded() && (!(nativeInitialized) && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)))))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-
-        return result != 0;
+        return (IsDefaultDomain() && !defaultDomainInitialized)
+            || (NativeStartupNeeded() && !nativeInitialized
+                && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized);
     }
  
     [return: MarshalAs(UnmanagedType.U1)]
@@ -189,7 +169,7 @@ internal partial class Module1
     {
         // The message is set first, so a failure inside SetDefaultDomainInitialized is reported
         // with this text.
-        WriteStringRoot(((StringRoot*)b), 
+        WriteStringRoot((StringRoot*)b, 
             "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         SetDefaultDomainInitialized();
     }
@@ -200,7 +180,7 @@ internal partial class Module1
     {
         // The message is set before registration, so a failure while adding the handler reports
         // this stage.
-        WriteStringRoot(((StringRoot*)b), "The C++ module failed to load during registration for the unload events.\n");
+        WriteStringRoot((StringRoot*)b, "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new EventHandler(DomainUnload));
     }
 
@@ -241,9 +221,8 @@ internal partial class Module1
         // twice.
         if (aq != 0 && Interlocked.Exchange(ref unloadStarted, 1) == 0)
         {
-            bool lastReference;
             // FinalAppDomainCleanup runs only for the caller that takes loadCount down to zero.
-            lastReference = (Interlocked.Decrement(ref loadCount) == 0) ? true : false;
+            bool lastReference = Interlocked.Decrement(ref loadCount) == 0;
             RunAppDomainExitCallbacks();
 
             if (lastReference)
@@ -262,8 +241,7 @@ internal partial class Module1
         // exception raised here is wrapped together with the original one, so neither is lost.
         try
         {
-            bool lastReference;
-            lastReference = (Interlocked.Decrement(ref loadCount) == 0) ? true : false;
+            bool lastReference = Interlocked.Decrement(ref loadCount) == 0;
             RunAppDomainExitCallbacks();
 
             if (lastReference)
@@ -285,14 +263,14 @@ internal partial class Module1
     internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* b)
     {
         // Gives b a fresh empty GCHandle and returns the same pointer, so calls can be chained.
-        AllocateStringRoot(((StringRoot*)b));
+        AllocateStringRoot((StringRoot*)b);
         return b;
     }
  
     [SecurityCritical]
     internal static unsafe void DestroyLanguageSupport(LanguageSupport* b)
     {
-        FreeStringRoot(((StringRoot*)b));
+        FreeStringRoot((StringRoot*)b);
     }
  
     [SecurityCritical]
@@ -306,7 +284,7 @@ internal partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            WriteStringRoot(((StringRoot*)b), "The C++ module failed to load.\n");
+            WriteStringRoot((StringRoot*)b, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             // The empty try with a finally makes the increment and the flag assignment run as one
             // constrained unit. An asynchronous abort cannot land between them.
@@ -334,7 +312,7 @@ internal partial class Module1
 
             // ReadStringRoot returns the message most recently stored by WriteStringRoot, so the
             // thrown text names the stage that was running when the failure happened.
-            ThrowModuleLoadException(ReadStringRoot(((StringRoot*)b)), loadException);
+            ThrowModuleLoadException(ReadStringRoot((StringRoot*)b), loadException);
         }
         catch
         {
@@ -343,7 +321,7 @@ internal partial class Module1
                 CleanUpAfterLoadFailure(b, null);
             }
 
-            ThrowModuleLoadException(ReadStringRoot(((StringRoot*)b)), (Exception)null);
+            ThrowModuleLoadException(ReadStringRoot((StringRoot*)b), null);
         }
     }
  
@@ -352,9 +330,7 @@ internal partial class Module1
     {
         // The first eight bytes at b hold a GCHandle as an integer. ReadStringRoot, WriteStringRoot
         // and FreeStringRoot all read that slot the same way.
-        IntPtr handlePtr = new IntPtr(*(long*)b);
-
-        GCHandle handle = (GCHandle)handlePtr;
+        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)b));
         return (string)handle.Target;
     }
  
@@ -362,9 +338,7 @@ internal partial class Module1
     [SecurityCritical]
     internal static unsafe StringRoot* WriteStringRoot(StringRoot* b, string t)
     {
-        IntPtr handlePtr = new IntPtr(*(long*)b);
-
-        GCHandle handle = (GCHandle)handlePtr;
+        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)b));
         // This replaces the string held by the handle. The slot at b still points to the same
         // handle.
         handle.Target = t;
@@ -375,9 +349,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void FreeStringRoot(StringRoot* b)
     {
-        IntPtr handlePtr = new IntPtr(*(long*)b);
-
-        GCHandle handle = (GCHandle)handlePtr;
+        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)b));
         // The slot is zeroed after Free so that later reads of b do not rebuild a handle that has
         // already been released.
         handle.Free();
@@ -404,9 +376,7 @@ internal partial class Module1
         // than a boxed handle.
         if (sharedObjectHandle != null)
         {
-            IntPtr handlePtr = new IntPtr(sharedObjectHandle);
-
-            return (ValueType)GCHandle.FromIntPtr(handlePtr);
+            return GCHandle.FromIntPtr(new IntPtr(sharedObjectHandle));
         }
 
         return null;
@@ -425,18 +395,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasSharedObject()
     {
-        int result;
-
-        if (GetSharedObject() == null)
-        {
-            result = 0;
-        }
-        else
-        {
-            result = 1;
-        }
-
-        return result != 0;
+        return GetSharedObject() != null;
     }
  
     [SecurityCritical]
@@ -445,13 +404,13 @@ internal partial class Module1
     {
         // The first call creates the object through SetSharedObject and starts the count at zero.
         // Every call then adds one, so matching RemoveSharedObjectUse calls must follow.
-        if (!((HasSharedObject())))
+        if (!HasSharedObject())
         {
             SetSharedObject(new object());
             sharedObjectUses = 0;
         }
 
-        sharedObjectUses = (sharedObjectUses + 1);
+        sharedObjectUses++;
     }
  
     [SecurityCritical]
@@ -460,7 +419,7 @@ internal partial class Module1
     {
         // Each call undoes one AddSharedObjectUse. FreeSharedObject runs only when the count
         // returns to exactly zero.
-        sharedObjectUses = (sharedObjectUses + -1);
+        sharedObjectUses--;
 
         if (sharedObjectUses == 0)
         {
@@ -490,12 +449,11 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool expected = true;
         int result = 0;
 
         // The exit table is set up only when AddSharedObjectUseAndCheck reports that the object is
         // present. Otherwise result stays 0.
-        if (AddSharedObjectUseAndCheck() == expected)
+        if (AddSharedObjectUseAndCheck())
         {
             // 256 bytes hold 32 eight-byte function pointers, which is why the size recorded below
             // is 32.
@@ -515,11 +473,9 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool expected = true;
-
         // If AddSharedObjectUseAndCheck is false, no buffer is allocated, yet this method still
         // returns 1.
-        if (AddSharedObjectUseAndCheck() == expected)
+        if (AddSharedObjectUseAndCheck())
         {
             // 256 bytes hold 32 eight-byte entries, which matches __exit_list_size_app_domain.
             IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
