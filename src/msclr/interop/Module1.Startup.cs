@@ -40,14 +40,14 @@ internal partial class Module1 : GammaRayApi.NativeMethods
         defaultDomainInitialized = true;
     }
 
-    internal static unsafe void InitializeModule(LanguageSupport* b)
+    internal static unsafe void InitializeModule(LanguageSupport* languageSupport)
     {
         if (IsInitializationNeeded())
         {
-            InitializeDefaultAppDomain(b);
+            InitializeDefaultAppDomain(languageSupport);
         }
 
-        InitializeUninitializer(b);
+        InitializeUninitializer(languageSupport);
     }
 
     internal static void FinalAppDomainCleanup()

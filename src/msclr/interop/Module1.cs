@@ -53,11 +53,11 @@ internal partial class Module1
  
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void Delete(void* p0);
+    internal static extern unsafe void Delete(void* pointer);
  
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void Delete(void* p0, ulong p1);
+    internal static extern unsafe void Delete(void* pointer, ulong size);
  
     /// <summary>
     /// _cexit runs the C runtime's exit handlers without ending the process.
@@ -68,10 +68,11 @@ internal partial class Module1
  
     #region Methods
  
-    internal static unsafe void DeleteNativeBuffer(msclr.interop.details.NativeBuffer* b)
+    internal static unsafe void DeleteNativeBuffer(msclr.interop.details.NativeBuffer* buffer)
     {
-        // The first eight bytes at b hold a native pointer, and Delete releases what it points to.
-        Delete((void*)(*(long*)b));
+        // The first eight bytes at buffer hold a native pointer, and Delete releases what it points
+        // to.
+        Delete((void*)(*(long*)buffer));
     }
  
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
@@ -165,22 +166,22 @@ internal partial class Module1
     }
  
     [SecuritySafeCritical]
-    internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* b)
+    internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* languageSupport)
     {
         // The message is set first, so a failure inside SetDefaultDomainInitialized is reported
         // with this text.
-        WriteStringRoot((StringRoot*)b, 
+        WriteStringRoot((StringRoot*)languageSupport, 
             "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         SetDefaultDomainInitialized();
     }
  
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void InitializeUninitializer(LanguageSupport* b)
+    internal static unsafe void InitializeUninitializer(LanguageSupport* languageSupport)
     {
         // The message is set before registration, so a failure while adding the handler reports
         // this stage.
-        WriteStringRoot((StringRoot*)b, "The C++ module failed to load during registration for the unload events.\n");
+        WriteStringRoot((StringRoot*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new EventHandler(DomainUnload));
     }
 
@@ -235,7 +236,7 @@ internal partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void CleanUpAfterLoadFailure(LanguageSupport* b, Exception innerException)
+    internal static unsafe void CleanUpAfterLoadFailure(LanguageSupport* languageSupport, Exception innerException)
     {
         // This undoes the count taken in InitializeLanguageSupport after a load failure. Any
         // exception raised here is wrapped together with the original one, so neither is lost.
@@ -260,23 +261,24 @@ internal partial class Module1
     }
  
     [SecurityCritical]
-    internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* b)
+    internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* languageSupport)
     {
-        // Gives b a fresh empty GCHandle and returns the same pointer, so calls can be chained.
-        AllocateStringRoot((StringRoot*)b);
-        return b;
+        // Gives languageSupport a fresh empty GCHandle and returns the same pointer, so calls can
+        // be chained.
+        AllocateStringRoot((StringRoot*)languageSupport);
+        return languageSupport;
     }
  
     [SecurityCritical]
-    internal static unsafe void DestroyLanguageSupport(LanguageSupport* b)
+    internal static unsafe void DestroyLanguageSupport(LanguageSupport* languageSupport)
     {
-        FreeStringRoot((StringRoot*)b);
+        FreeStringRoot((StringRoot*)languageSupport);
     }
  
     [SecurityCritical]
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static unsafe void InitializeLanguageSupport(LanguageSupport* b)
+    internal static unsafe void InitializeLanguageSupport(LanguageSupport* languageSupport)
     {
         // Tells the catch blocks whether loadCount was raised and so whether
         // CleanUpAfterLoadFailure must take it back down.
@@ -284,7 +286,7 @@ internal partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            WriteStringRoot((StringRoot*)b, "The C++ module failed to load.\n");
+            WriteStringRoot((StringRoot*)languageSupport, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             // The empty try with a finally makes the increment and the flag assignment run as one
             // constrained unit. An asynchronous abort cannot land between them.
@@ -299,7 +301,7 @@ internal partial class Module1
 
             // Any exception from InitializeModule falls into the handlers below, which rethrow it
             // as a ModuleLoadException carrying the stored message.
-            InitializeModule(b);
+            InitializeModule(languageSupport);
         }
         catch (Exception loadException)
         {
@@ -307,65 +309,65 @@ internal partial class Module1
             // increment would skew loadCount.
             if (countIncremented)
             {
-                CleanUpAfterLoadFailure(b, loadException);
+                CleanUpAfterLoadFailure(languageSupport, loadException);
             }
 
             // ReadStringRoot returns the message most recently stored by WriteStringRoot, so the
             // thrown text names the stage that was running when the failure happened.
-            ThrowModuleLoadException(ReadStringRoot((StringRoot*)b), loadException);
+            ThrowModuleLoadException(ReadStringRoot((StringRoot*)languageSupport), loadException);
         }
         catch
         {
             if (countIncremented)
             {
-                CleanUpAfterLoadFailure(b, null);
+                CleanUpAfterLoadFailure(languageSupport, null);
             }
 
-            ThrowModuleLoadException(ReadStringRoot((StringRoot*)b), null);
+            ThrowModuleLoadException(ReadStringRoot((StringRoot*)languageSupport), null);
         }
     }
  
     [SecuritySafeCritical]
-    internal static unsafe string ReadStringRoot(StringRoot* b)
+    internal static unsafe string ReadStringRoot(StringRoot* root)
     {
-        // The first eight bytes at b hold a GCHandle as an integer. ReadStringRoot, WriteStringRoot
-        // and FreeStringRoot all read that slot the same way.
-        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)b));
+        // The first eight bytes at root hold a GCHandle as an integer. ReadStringRoot,
+        // WriteStringRoot and FreeStringRoot all read that slot the same way.
+        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)root));
         return (string)handle.Target;
     }
  
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe StringRoot* WriteStringRoot(StringRoot* b, string t)
+    internal static unsafe StringRoot* WriteStringRoot(StringRoot* root, string text)
     {
-        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)b));
-        // This replaces the string held by the handle. The slot at b still points to the same
+        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)root));
+        // This replaces the string held by the handle. The slot at root still points to the same
         // handle.
-        handle.Target = t;
-        return b;
+        handle.Target = text;
+        return root;
     }
  
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeStringRoot(StringRoot* b)
+    internal static unsafe void FreeStringRoot(StringRoot* root)
     {
-        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)b));
-        // The slot is zeroed after Free so that later reads of b do not rebuild a handle that has
-        // already been released.
+        GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)root));
+        // The slot is zeroed after Free so that later reads of root do not rebuild a handle that
+        // has already been released.
         handle.Free();
-        *(long*)b = 0;
+        *(long*)root = 0;
     }
  
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe StringRoot* AllocateStringRoot(StringRoot* b)
+    internal static unsafe StringRoot* AllocateStringRoot(StringRoot* root)
     {
         // Allocates a normal handle with no target. WriteStringRoot fills it in later, and
         // FreeStringRoot is what releases it.
         IntPtr handlePtr = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 
-        *(long*)b = handlePtr.ToInt64();
-        return b;
+        *(long*)root = handlePtr.ToInt64();
+        return root;
     }
  
     [DebuggerStepThrough]
