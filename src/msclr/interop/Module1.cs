@@ -364,9 +364,7 @@ internal partial class Module1
     {
         // Allocates a normal handle with no target. WriteStringRoot fills it in later, and
         // FreeStringRoot is what releases it.
-        IntPtr handlePtr = GCHandle.ToIntPtr(GCHandle.Alloc(null));
-
-        *(long*)root = handlePtr.ToInt64();
+        *(long*)root = GCHandle.ToIntPtr(GCHandle.Alloc(null)).ToInt64();
         return root;
     }
  
